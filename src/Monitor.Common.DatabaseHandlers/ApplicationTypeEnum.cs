@@ -1,0 +1,7 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum ApplicationTypeEnum
+    {
+        Undefined
+    }
+}

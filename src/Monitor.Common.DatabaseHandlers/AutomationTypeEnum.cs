@@ -1,0 +1,11 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum AutomationTypeEnum
+    {
+        unknown,
+        chrome,
+        msedge,
+        firefox,     
+        iexplore,
+    }
+}

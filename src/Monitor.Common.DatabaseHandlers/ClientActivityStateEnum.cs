@@ -1,0 +1,9 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum ClientActivityState
+    {
+        Normal,
+        High,
+        Low,
+    }
+}

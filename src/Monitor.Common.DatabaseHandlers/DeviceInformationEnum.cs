@@ -1,0 +1,8 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum DeviceInformationEnum
+    {
+        AntiVirus,
+        Firewall
+    }
+}

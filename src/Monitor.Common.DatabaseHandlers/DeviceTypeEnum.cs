@@ -1,0 +1,10 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum DeviceType
+    {
+        Screen = 1,
+        Webcam = 2,
+        Speakers = 3,
+        Microphone = 4
+    }
+}

@@ -1,0 +1,30 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum MonitorUpdateType
+    {
+        ClientAdded,
+        ClientRemoved,
+        ClientUpdated,
+        ClientList,
+        UserAdded,
+        UserRemoved,
+        UserUpdated,
+        UserList,
+        UserTimeoutNotification,
+        UserLoggedOff,
+        UserMaxSessionsReached,
+        UserSessionRequest,
+        UserSessionRequestAccepted,
+        UserSessionRequestRejected,
+        UserSessionUpgraded,
+        ClientCustomStateUpdated,
+        RefreshClientList,
+        ClientDeleted,
+        ReloadClientDevices,
+        ClientArchived,
+        ClientUnarchived,
+        PendingClientConnected,
+        PendingClientDisconnected,
+        PendingClientAdded
+    }
+}

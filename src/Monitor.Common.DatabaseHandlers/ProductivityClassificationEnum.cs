@@ -1,0 +1,10 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum ProductivityClassificationEnum
+    {
+        Undefined,
+        Productive,
+        Unproductive,
+        Banned
+    }
+}

@@ -1,0 +1,10 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum TaskClassificationEnum
+    {
+        Unproductive,
+        Productive,
+        Neutral,
+        Prohibited
+    }
+}

@@ -1,0 +1,10 @@
+namespace Monitor.Common.Enumerations
+{
+    public enum TaskTypeEnum
+    {
+        Application,
+        Website,
+        VDI,
+        Browser
+    }
+}
