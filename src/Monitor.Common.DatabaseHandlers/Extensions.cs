@@ -6,8 +6,7 @@ namespace Monitor.Common.Enumerations
     {
         public static T GetEnumFromString<T>(this string value)
         {
-            var result = (T)Enum.Parse(typeof(T), value);
-            return result;
+            return (T)Enum.Parse(typeof(T), value);
         }
     }
 }
